@@ -25,8 +25,11 @@ namespace EvteTo.ViewClient.Views
         private void DragRectangle_MouseDown(object sender, MouseButtonEventArgs e)
         {
             // DragMove requires the left button to be down; MouseDown also fires for right or
-            // middle clicks, where DragMove throws InvalidOperationException.
-            DragMove();
+            // middle clicks, where DragMove would throw InvalidOperationException, so those are ignored.
+            if (e.ChangedButton == MouseButton.Left)
+            {
+                DragMove();
+            }
         }
     }
 }
